@@ -32,5 +32,11 @@ namespace Dortevio.Droid
         {
             return Resource.Mipmap.LauncherIcon;
         }
+
+        // Constants the framework's shared core reads.
+        public override IPlatformConstants GetPlatformConstants()
+        {
+            return new PlatformConstants();
+        }
     }
 }
