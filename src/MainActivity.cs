@@ -24,7 +24,7 @@ namespace Dortevio.Droid
         // Drawable resource id the base activity uses for notifications.
         public override int GetNotificationIconId()
         {
-            return Dortevio.Droid.Resource.Drawable.icon_notification;
+            return Resource.Drawable.icon_notification;
         }
 
         // Mipmap id, distinct from the notification drawable.
